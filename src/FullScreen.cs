@@ -28,7 +28,7 @@ namespace WebApp
 
 
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FullScreen_Load(object sender, EventArgs e)
         {
             Icon = new System.Drawing.Icon(new MemoryStream(Resources.ico));
             // Fill keeps the browser matching the form's size.
@@ -70,7 +70,7 @@ namespace WebApp
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             TopMost = true;
-            Load += new System.EventHandler(Form1_Load);
+            Load += new System.EventHandler(FullScreen_Load);
             this.ResumeLayout(false);
 
         }
